@@ -1,0 +1,5 @@
+public class AppCount
+{
+	public static int LanguageSelected;
+	public static bool LanguageChanged;
+}
