@@ -2,7 +2,7 @@
 // switches to the language given as the argument as the game's language menu does, and saves PlayerPrefs as on quit.
 using UnityEngine;
 
-MonoBehaviour[] scene = { new LanguageLoader { IndexSize = 62 } };
+MonoBehaviour[] scene = { new LanguageLoader { IndexSize = 62 }, new AppCount () };
 Send ("Start");
 Send ("Update");
 if (args.Length > 0)

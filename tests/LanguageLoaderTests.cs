@@ -13,6 +13,7 @@ public class LanguageLoaderTests
 	{
 		var loader = new LanguageLoader { IndexSize = 62 };
 		loader.SendMessage ("Start");
+		new AppCount ().SendMessage ("Start");
 		loader.SendMessage ("Update");
 		return loader;
 	}
@@ -56,5 +57,19 @@ public class LanguageLoaderTests
 		loader.SendMessage ("Update");
 		Assert.Equal ("", PlayerPrefs.GetString ("LANG3"));
 		Assert.Equal (0, PlayerPrefs.GetInt ("SelectedLanuuage"));
+	}
+
+	[Fact]
+	public void NextLaunchRestoresTheSavedLanguage ()
+	{
+		Switch (Launch (), 3);
+		Launch ();
+		Assert.Equal (3, AppCount.LanguageSelected);
+		Assert.Equal ("Línguas", PlayerPrefs.GetString ("LANG5"));
+
+		PlayerPrefs.SetInt ("SelectedLanuuage", 0);
+		Launch ();
+		Assert.Equal ("Language", PlayerPrefs.GetString ("LANG5"));
+		Assert.Equal (1, PlayerPrefs.GetInt ("SelectedLanuuage"));
 	}
 }
