@@ -29,7 +29,7 @@ public class LanguageLoader : MonoBehaviour
 		Spanish_Dialogs = new string[IndexSize];
 		Portuguese_Dialogs = new string[IndexSize];
 
-		UN_KEY_COMMONLANG = new int[IndexSize];
+		UN_KEY_COMMONLANG = new int[58];	//the 58 UI strings
 
 		UN_KEY_COMMONLANG [0] = 0;
 		UN_KEY_COMMONLANG [1] = 99;	//reducer point not used

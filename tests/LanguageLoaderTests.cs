@@ -30,6 +30,7 @@ public class LanguageLoaderTests
 	{
 		Launch ();
 		Assert.Equal ("Options", PlayerPrefs.GetString ("LANG3"));
+		Assert.Equal ("Play", PlayerPrefs.GetString ("LANG0"));
 		Assert.StartsWith ("According to the housemaid", PlayerPrefs.GetString ("1DialogGet0"));
 		Assert.Equal (1, PlayerPrefs.GetInt ("1CharGet0"));
 		Assert.Equal (2, PlayerPrefs.GetInt ("11CharGet1"));
