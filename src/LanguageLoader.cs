@@ -519,6 +519,133 @@ public class LanguageLoader : MonoBehaviour
 		USA_Dialogs [59] = "Congratulations, you have successfully solved the case.\t";
 		USA_Dialogs [60] = "There are plenty of other cases out there just waiting to be solved by Ray Bennet.\t";
 		USA_Dialogs [61] = "Try out the other episodes from Mystery Case.\t";
+		//Spanish
+		Spanish_Dialogs [0] = "Alguien atacó anoche a Carol Fleming, la esposa del famoso psiquiatra Ray Fleming. Será mejor que vaya a su casa a ver qué pasó.";
+		Spanish_Dialogs [1] = "Según la empleada doméstica, los Fleming se habían ido de vacaciones. No sabe por qué volvió la Sra. Fleming.";
+		Spanish_Dialogs [2] = "Quien entró en la casa esperaba encontrarla vacía. La presencia de la Sra. Fleming debió de sorprender al agresor.";
+		Spanish_Dialogs [3] = "He informado al Sr. Fleming del incidente. Mientras regresa, buscaré pistas por aquí.";
+		Spanish_Dialogs [4] = "Hola, Sr. Fleming.";
+		Spanish_Dialogs [5] = "¿Detective Bennet? ¿Qué pasó aquí? ¿Dónde está Carol, está bien?";
+		Spanish_Dialogs [6] = "Cálmese, Sr. Fleming. Creemos que alguien entró en su casa con la intención de robarla. Pero se asustó cuando vio a su esposa.";
+		Spanish_Dialogs [7] = "¿Cómo está Carol? ¿Está bien?";
+		Spanish_Dialogs [8] = "Sí, por suerte está viva. Estaba en coma, pero me llamaron del hospital para decirme que ya despertó.";
+		Spanish_Dialogs [9] = "Ojalá pueda contarnos qué pasó. ¿Quiere acompañarme al hospital?";
+		Spanish_Dialogs [10] = "Por supuesto.";
+		Spanish_Dialogs [11] = "Por cierto, tomé una foto de usted y su esposa. Espero que no le moleste.";
+		Spanish_Dialogs [12] = "En absoluto, detective.";
+		Spanish_Dialogs [13] = "Según el médico, la Sra. Fleming falleció poco después de salir del coma. No pudo contarnos qué pasó esa noche.";
+		Spanish_Dialogs [14] = "Dejaré que el Sr. Fleming atienda sus asuntos. Iré a revisar el informe de la autopsia.";
+		Spanish_Dialogs [15] = "Sr. Fleming, lamento su pérdida. Pero necesito hacerle algunas preguntas.";
+		Spanish_Dialogs [16] = "Lo que necesite, detective.";
+		Spanish_Dialogs [17] = "Ustedes iban a irse de vacaciones juntos. ¿Qué pasó?";
+		Spanish_Dialogs [18] = "Sí, así era. Pero discutimos en el avión y Carol se fue.";
+		Spanish_Dialogs [19] = "¿Y usted se fue sin ella?";
+		Spanish_Dialogs [20] = "Sé que parece extraño, pero estaba muy enojado.";
+		Spanish_Dialogs [21] = "Lo entiendo. Por cierto, el médico me dijo que su esposa repetía su nombre en los últimos momentos de su vida.";
+		Spanish_Dialogs [22] = "Nos queríamos mucho, detective.";
+		Spanish_Dialogs [23] = "Por supuesto. Ya no lo molesto más. Ahora iré al aeropuerto.";
+		Spanish_Dialogs [24] = "La azafata del avión confirmó que el Sr. y la Sra. Fleming tuvieron una gran pelea y que ella se bajó justo antes del despegue.";
+		Spanish_Dialogs [25] = "¡¡¡Hmmmmn!!! Necesito más detalles.";
+		Spanish_Dialogs [26] = "La azafata reconoció a la mujer que viajaba con el Sr. Fleming: era la mujer de la foto.";
+		Spanish_Dialogs [27] = "Sin embargo, dijo que la Sra. Fleming parecía mucho más joven en persona que en la foto. ¡¡¡Hmmm!!!";
+		Spanish_Dialogs [28] = "No hay nada más aquí. Será mejor que vaya a la oficina del Sr. Fleming.";
+		Spanish_Dialogs [29] = "Hola, doctor. Espero no molestarlo.";
+		Spanish_Dialogs [30] = "En absoluto, detective. ¿En qué puedo ayudarlo?";
+		Spanish_Dialogs [31] = "Quería darle estas gafas de sol.";
+		Spanish_Dialogs [32] = "¿Y qué se supone que haga con ellas?";
+		Spanish_Dialogs [33] = "Eran de su difunta esposa. Las dejó en el avión.";
+		Spanish_Dialogs [34] = "¡¡Ah, bueno!! Lo siento, detective, pero mi esposa tenía tantas cosas de estas que nunca les llevé la cuenta.";
+		Spanish_Dialogs [35] = "Lo entiendo. Además, no he podido encontrar el bolso de su esposa, el que llevaba en el aeropuerto.";
+		Spanish_Dialogs [36] = "¡¡¡Hmmmn!!! Le preguntaré a la empleada. Quizás ella sepa dónde está. Se lo enviaré si lo encuentro.";
+		Spanish_Dialogs [37] = "Gracias, doctor. Ya me voy. Oh, ¿qué es esto?";
+		Spanish_Dialogs [38] = "Hay algo escrito al dorso de la foto: ‘Para mi fan número uno – con cariño, Joan’. Según los registros, la actriz también es paciente aquí. ¡¡Hmmmn!!";
+		Spanish_Dialogs [39] = "Mejor lo dejo por hoy. Volveré a la comisaría ahora.";
+		Spanish_Dialogs [40] = "Según los de la recepción, alguien dejó un paquete para mí. ¿Dónde lo habrán puesto?";
+		Spanish_Dialogs [41] = "Es el bolso de la Sra. Fleming. El que no pudimos encontrar.";
+		Spanish_Dialogs [42] = "Parece que hay algo dentro del bolso. Oh, es solo un lápiz labial. ¡Espera! Tiene grabadas las iniciales J.H. – ¿Joan Hudson?";
+		Spanish_Dialogs [43] = "¿Qué hace el lápiz labial de la Srta. Hudson en el bolso de la víctima? Será mejor que le haga una visita a la Srta. Hudson.";
+		Spanish_Dialogs [44] = "Hola, Srta. Hudson. Soy el Detective Bennet. Tengo algunas preguntas para usted sobre el asesinato de la Sra. Carol Fleming.";
+		Spanish_Dialogs [45] = "Hola, teniente. No sé cómo puedo ayudarlo, ya que nunca conocí a la Sra. Fleming.";
+		Spanish_Dialogs [46] = "Encontré este lápiz labial en el bolso de la víctima. Tiene grabadas las iniciales J.H.";
+		Spanish_Dialogs [47] = "¿Y cree que significan Joan Hudson? Pueden significar muchas cosas, detective. Disculpe, el equipo me está esperando.";
+		Spanish_Dialogs [48] = "Es obvio que oculta algo. Echaré un vistazo por aquí un rato. Quizás encuentre algo útil.";
+		Spanish_Dialogs [49] = "¿Por qué tiene la Srta. Hudson la foto de la víctima en su cajón? Necesito una orden para registrar su casa.";
+		Spanish_Dialogs [50] = "La Srta. Hudson sin duda tiene algo que ver con este caso. Quizás encuentre algunas pistas aquí.";
+		Spanish_Dialogs [51] = "Esta peluca se parece muchísimo al cabello de la víctima. Esto es lo que la Srta. Hudson debió de llevar en el aeropuerto. Será mejor que encuentre más pistas.";
+		Spanish_Dialogs [52] = "¿Qué es eso que hay en el fondo de la piscina?";
+		Spanish_Dialogs [53] = "El anillo de oro tiene la inscripción ‘Para mi salvador, Ray’. Además, el diseño del anillo coincide con la marca en el cuello de la víctima. Tengo pruebas suficientes para hacer arrestos.";
+		Spanish_Dialogs [54] = "Sr. Fleming, queda arrestado por el asesinato de su esposa.";
+		Spanish_Dialogs [55] = "¿Cómo se atreve? ¿Qué pruebas tiene?";
+		Spanish_Dialogs [56] = "Sr. Fleming, encontramos su anillo en casa de la Srta. Hudson. Debió de caérsele cuando fue a visitarla.";
+		Spanish_Dialogs [57] = "Además, la Srta. Hudson decidió cooperar con nosotros. Nos contó cómo asesinó a su esposa, le pidió que se disfrazara de ella y que montara una escena en el aeropuerto.";
+		Spanish_Dialogs [58] = "Era un plan astuto. Pero no lo bastante astuto.";
+		Spanish_Dialogs [59] = "Felicitaciones, has resuelto el caso con éxito.";
+		Spanish_Dialogs [60] = "Hay muchos otros casos esperando a que Ray Bennet los resuelva.";
+		Spanish_Dialogs [61] = "Prueba los otros episodios de Mystery Case.";
+
+		//Portuguese
+		Portuguese_Dialogs [0] = "Alguém atacou ontem à noite Carol Fleming, a esposa do famoso psiquiatra Ray Fleming. É melhor eu ir até a casa dela para ver o que aconteceu.";
+		Portuguese_Dialogs [1] = "Segundo a empregada, os Fleming tinham saído de férias. Ela não sabe por que a Sra. Fleming voltou.";
+		Portuguese_Dialogs [2] = "Quem invadiu a casa esperava encontrá-la vazia. A presença da Sra. Fleming deve ter surpreendido o agressor.";
+		Portuguese_Dialogs [3] = "Informei o Sr. Fleming sobre o incidente. Enquanto ele volta, vou procurar pistas por aqui.";
+		Portuguese_Dialogs [4] = "Olá, Sr. Fleming.";
+		Portuguese_Dialogs [5] = "Detective Bennet? O que aconteceu aqui? Onde está a Carol, ela está bem?";
+		Portuguese_Dialogs [6] = "Acalme-se, Sr. Fleming. Achamos que alguém invadiu a sua casa com a intenção de roubá-la. Mas entrou em pânico quando viu a sua esposa.";
+		Portuguese_Dialogs [7] = "Como está a Carol? Ela está bem?";
+		Portuguese_Dialogs [8] = "Sim, por sorte ela está viva. Estava em coma, mas o hospital me ligou avisando que ela acordou.";
+		Portuguese_Dialogs [9] = "Espero que ela possa nos contar o que aconteceu. Gostaria de me acompanhar ao hospital?";
+		Portuguese_Dialogs [10] = "Claro.";
+		Portuguese_Dialogs [11] = "A propósito, tirei uma foto do senhor e da sua esposa. Espero que não se importe.";
+		Portuguese_Dialogs [12] = "De modo nenhum, detective.";
+		Portuguese_Dialogs [13] = "Segundo o médico, a Sra. Fleming faleceu pouco depois de sair do coma. Não conseguiu nos contar o que aconteceu naquela noite.";
+		Portuguese_Dialogs [14] = "Vou deixar o Sr. Fleming tratar dos seus assuntos. Vou dar uma olhada no relatório da autópsia.";
+		Portuguese_Dialogs [15] = "Sr. Fleming, sinto muito pela sua perda. Mas preciso lhe fazer algumas perguntas.";
+		Portuguese_Dialogs [16] = "O que precisar, detective.";
+		Portuguese_Dialogs [17] = "Vocês iam sair de férias juntos. O que aconteceu?";
+		Portuguese_Dialogs [18] = "Sim, íamos. Mas brigamos no avião e a Carol foi embora.";
+		Portuguese_Dialogs [19] = "E o senhor foi sem ela?";
+		Portuguese_Dialogs [20] = "Sei que parece estranho, mas eu estava com muita raiva.";
+		Portuguese_Dialogs [21] = "Entendo. A propósito, o médico me disse que a sua esposa repetia o seu nome nos últimos momentos de vida.";
+		Portuguese_Dialogs [22] = "Nós nos amávamos muito, detective.";
+		Portuguese_Dialogs [23] = "Claro. Não vou incomodá-lo mais. Agora vou até o aeroporto.";
+		Portuguese_Dialogs [24] = "A comissária do avião confirmou que o Sr. e a Sra. Fleming tiveram uma enorme briga e que ela saiu logo antes da decolagem.";
+		Portuguese_Dialogs [25] = "Hmmmmn!!! Preciso de mais detalhes.";
+		Portuguese_Dialogs [26] = "A comissária reconheceu que a mulher que viajava com o Sr. Fleming era mesmo a mulher da foto.";
+		Portuguese_Dialogs [27] = "No entanto, ela disse que a Sra. Fleming parecia bem mais jovem pessoalmente do que na foto. Hmmm!!!";
+		Portuguese_Dialogs [28] = "Não há mais nada aqui. É melhor eu ir ao consultório do Sr. Fleming.";
+		Portuguese_Dialogs [29] = "Olá, doutor. Espero que não esteja ocupado.";
+		Portuguese_Dialogs [30] = "De modo nenhum, detective. Em que posso ajudar?";
+		Portuguese_Dialogs [31] = "Queria lhe entregar estes óculos de sol.";
+		Portuguese_Dialogs [32] = "E o que devo fazer com eles?";
+		Portuguese_Dialogs [33] = "Eram da sua falecida esposa. Ela os deixou no avião.";
+		Portuguese_Dialogs [34] = "Ah, está bem!! Desculpe, detective, mas a minha esposa tinha tantas coisas dessas que eu nunca prestei atenção.";
+		Portuguese_Dialogs [35] = "Entendo. Além disso, não consegui encontrar a bolsa da sua esposa, a que ela levava no aeroporto.";
+		Portuguese_Dialogs [36] = "Hmmmn!!! Vou perguntar à empregada. Talvez ela saiba onde está. Eu a envio se a encontrar.";
+		Portuguese_Dialogs [37] = "Obrigado, doutor. Já vou indo. Oh, o que é isto?";
+		Portuguese_Dialogs [38] = "Há algo escrito no verso da foto: ‘Para o meu fã número um – com amor, Joan’. Segundo os registros, a atriz também é paciente aqui. Hmmmn!!";
+		Portuguese_Dialogs [39] = "É melhor encerrar o dia. Vou voltar para a delegacia agora.";
+		Portuguese_Dialogs [40] = "Segundo o pessoal da recepção, alguém deixou um pacote para mim. Onde será que o puseram?";
+		Portuguese_Dialogs [41] = "É a bolsa da Sra. Fleming. A que não conseguimos encontrar.";
+		Portuguese_Dialogs [42] = "Parece haver algo dentro da bolsa. Oh, é só um batom. Espere! Tem gravadas as iniciais J.H. – Joan Hudson?";
+		Portuguese_Dialogs [43] = "O que o batom da Srta. Hudson está fazendo na bolsa da vítima? É melhor eu fazer uma visita à Srta. Hudson.";
+		Portuguese_Dialogs [44] = "Olá, Srta. Hudson. Sou o Detective Bennet. Tenho algumas perguntas sobre o assassinato da Sra. Carol Fleming.";
+		Portuguese_Dialogs [45] = "Olá, tenente. Não sei como posso ajudar, já que nunca conheci a Sra. Fleming.";
+		Portuguese_Dialogs [46] = "Encontrei este batom na bolsa da vítima. Tem gravadas as iniciais J.H.";
+		Portuguese_Dialogs [47] = "E acha que significam Joan Hudson? Podem significar muitas coisas, detective. Com licença, a equipe está me esperando.";
+		Portuguese_Dialogs [48] = "É óbvio que ela está escondendo algo. Vou dar uma olhada por aqui. Talvez encontre algo útil.";
+		Portuguese_Dialogs [49] = "Por que a Srta. Hudson tem a foto da vítima na gaveta? Preciso de um mandado para revistar a casa dela.";
+		Portuguese_Dialogs [50] = "A Srta. Hudson com certeza tem algo a ver com este caso. Talvez eu encontre algumas pistas aqui.";
+		Portuguese_Dialogs [51] = "Esta peruca é assustadoramente parecida com o cabelo da vítima. Foi isto que a Srta. Hudson deve ter usado no aeroporto. É melhor eu encontrar mais pistas.";
+		Portuguese_Dialogs [52] = "O que é aquilo no fundo da piscina?";
+		Portuguese_Dialogs [53] = "O anel de ouro tem a inscrição ‘Para o meu salvador, Ray’. Além disso, o desenho do anel corresponde à marca no pescoço da vítima. Tenho provas suficientes para fazer prisões.";
+		Portuguese_Dialogs [54] = "Sr. Fleming, o senhor está preso pelo assassinato da sua esposa.";
+		Portuguese_Dialogs [55] = "Como se atreve? Que provas o senhor tem?";
+		Portuguese_Dialogs [56] = "Sr. Fleming, encontramos o seu anel na casa da Srta. Hudson. O senhor deve tê-lo deixado cair quando foi visitá-la.";
+		Portuguese_Dialogs [57] = "Além disso, a Srta. Hudson decidiu cooperar conosco. Contou como o senhor assassinou a sua esposa, lhe pediu que se disfarçasse da sua esposa e fizesse uma cena no aeroporto.";
+		Portuguese_Dialogs [58] = "Era um plano inteligente. Mas não o bastante.";
+		Portuguese_Dialogs [59] = "Parabéns, você resolveu o caso com sucesso.";
+		Portuguese_Dialogs [60] = "Há muitos outros casos esperando para ser resolvidos por Ray Bennet.";
+		Portuguese_Dialogs [61] = "Experimente os outros episódios de Mystery Case.";
 
 		if (PlayerPrefs.GetInt ("GLC") == 0)
 		{
@@ -577,8 +704,8 @@ public class LanguageLoader : MonoBehaviour
 					UpdateLanguageComplete [i] = true;
 				}
 				for (int i = 0; i < UN_KEY.Length; i++) {
-					PlayerPrefs.SetString ("Dialogterm" + UN_KEY [i], CH_TEM [i] + "");
-					PlayerPrefs.SetString ("Dialog" + UN_KEY [i], Spanish_Dialogs [i]);
+					PlayerPrefs.SetString (SceenKey [i] + "DialogGet" + UN_KEY [i], Spanish_Dialogs [i]);
+					PlayerPrefs.SetInt (SceenKey [i] + "CharGet" + UN_KEY [i], Character [i]);
 				}
 				break;
 			case 3:
@@ -587,8 +714,8 @@ public class LanguageLoader : MonoBehaviour
 					UpdateLanguageComplete [i] = true;
 				}
 				for (int i = 0; i < UN_KEY.Length; i++) {
-					PlayerPrefs.SetString ("Dialogterm" + UN_KEY [i], CH_TEM [i] + "");
-					PlayerPrefs.SetString ("Dialog" + UN_KEY [i], Portuguese_Dialogs [i]);
+					PlayerPrefs.SetString (SceenKey [i] + "DialogGet" + UN_KEY [i], Portuguese_Dialogs [i]);
+					PlayerPrefs.SetInt (SceenKey [i] + "CharGet" + UN_KEY [i], Character [i]);
 				}
 				break;
 			}

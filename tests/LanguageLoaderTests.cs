@@ -40,13 +40,18 @@ public class LanguageLoaderTests
 		Assert.False (AppCount.LanguageChanged);
 	}
 
-	[Fact]
-	public void SwitchWhileRunningRepublishesAndSaves ()
+	[Theory]
+	[InlineData (2, "Jugar", "Quería darle estas gafas de sol.")]
+	[InlineData (3, "Jogar", "Queria lhe entregar estes óculos de sol.")]
+	public void SwitchWhileRunningRepublishesAndSaves (int language, string play, string sunglasses)
 	{
 		var loader = Launch ();
-		Switch (loader, 2);
-		Assert.Equal ("Opciones", PlayerPrefs.GetString ("LANG3"));
-		Assert.Equal (2, PlayerPrefs.GetInt ("SelectedLanuuage"));
+		PlayerPrefs.DeleteAll ();
+		Switch (loader, language);
+		Assert.Equal (play, PlayerPrefs.GetString ("LANG0"));
+		Assert.Equal (sunglasses, PlayerPrefs.GetString ("4DialogGet2"));
+		Assert.Equal (1, PlayerPrefs.GetInt ("4CharGet2"));
+		Assert.Equal (language, PlayerPrefs.GetInt ("SelectedLanuuage"));
 		Assert.False (AppCount.LanguageChanged);
 	}
 
